@@ -1,0 +1,116 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using MeWiG;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MeWiG.Tests
+{
+	/// <summary>
+	/// Drives the real main window as a user would, and makes the tiny media the tests use.
+	/// </summary>
+	public static class Gui
+	{
+		public static readonly string Work;
+		public static readonly string Stubs;
+
+		static Gui()
+		{
+			Work = Path.Combine(Path.GetTempPath(), "mewig-tests-" + Process.GetCurrentProcess().Id);
+			Directory.CreateDirectory(Work);
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(dir, "stubs")))
+				dir = Path.GetDirectoryName(dir);
+			Stubs = Path.Combine(dir, "stubs");
+			// no machine is shut down, and the user's settings stay untouched
+			Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+			Environment.SetEnvironmentVariable("SHUTDOWN_LOG", Path.Combine(Work, "shutdown.log"));
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Work, "config"));
+		}
+
+		public static Form1 Open()
+		{
+			Form1 form = new Form1();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		public static T Find<T>(Form form, string name) where T : Control
+		{
+			return (T)form.Controls.Find(name, true)[0];
+		}
+
+		public static void Pump(Func<bool> done, int seconds)
+		{
+			DateTime end = DateTime.Now.AddSeconds(seconds);
+			while (!done())
+			{
+				Assert.True(DateTime.Now < end, "timed out");
+				Application.DoEvents();
+				Thread.Sleep(20);
+			}
+		}
+
+		/// <summary>Runs trigger, which opens a dialog, and inside on that dialog while it is shown.</summary>
+		public static void Modal(Action trigger, Action<Form> inside)
+		{
+			var timer = new System.Windows.Forms.Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (!(open is Form1) && open.Visible)
+					{
+						timer.Stop();
+						inside(open);
+						return;
+					}
+				}
+			};
+			timer.Start();
+			trigger();
+			timer.Stop();
+		}
+
+		/// <summary>Clicks Encode (or another job button) and waits for the job to end.</summary>
+		public static string RunJob(Form1 form, string button)
+		{
+			Label status = Find<Label>(form, "encodeStatusLabel");
+			Find<Button>(form, button).PerformClick();
+			Pump(() => status.Text.StartsWith("Job finished") || status.Text.StartsWith("Job failed") || !status.Text.StartsWith("Job") && !status.Text.StartsWith("Step"), 300);
+			return status.Text;
+		}
+
+		public static string Run(string exe, string args)
+		{
+			var info = new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+			using (Process proc = Process.Start(info))
+			{
+				proc.StandardError.ReadToEndAsync();
+				string output = proc.StandardOutput.ReadToEnd();
+				proc.WaitForExit();
+				return output;
+			}
+		}
+
+		public static string Identify(string path)
+		{
+			return Run("mplayer", "-identify -frames 0 -vo null -ao null \"" + path + "\"");
+		}
+
+		/// <summary>A clip of two seconds, 160x120, with two audio streams: 0 is mono, 1 stereo.</summary>
+		public static string Clip(string name)
+		{
+			string path = Path.Combine(Work, name);
+			if (!File.Exists(path))
+				Run("ffmpeg", "-v error -y -f lavfi -i testsrc=size=160x120:rate=25:duration=2 -f lavfi -i sine=frequency=440:sample_rate=22050:duration=2 "
+					+ "-f lavfi -i sine=frequency=880:sample_rate=44100:duration=2 -map 0 -map 1 -map 2 -ac:a:0 1 -ac:a:1 2 -c:v mpeg4 -c:a mp2 \"" + path + "\"");
+			return path;
+		}
+	}
+}
