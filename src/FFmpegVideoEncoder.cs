@@ -65,7 +65,7 @@ namespace MeWiG
 		public string getEncodingString(int pass)
 		{
 			// With the defaults and pass 1 the result is "-ovc lavc -lavcopts
-			// vcodec=mpeg4:vbitrate=1600:vmax_b_frames=1:mbd=2:v4mv:autoaspect:dia=2:trell:mv0:vpass=1:turbo=1".
+			// vcodec=mpeg4:vbitrate=1600:vmax_b_frames=1:mbd=2:v4mv:autoaspect:dia=2:trell:o=mpv_flags=+mv0:vpass=1:turbo=1".
 			string ret="-ovc lavc -lavcopts vcodec=";
 			
 			switch (choosenCodec)
@@ -219,12 +219,12 @@ namespace MeWiG
 
 			if(mv0>0)
 			{
-				ret+=":mv0";
+				ret+=":o=mpv_flags=+mv0";
 			}
 
 			if(qns>0)
 			{
-				ret+= ":qns="+qns;
+				ret+= ":o=quantizer_noise_shaping="+qns;
 			}
 
 			//2-Pass Settings
