@@ -32,6 +32,27 @@ namespace MeWiG.Tests
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Work, "config"));
 		}
 
+		/// <summary>The stand-in disc of stubs/, made once.</summary>
+		public static string Disc()
+		{
+			string path = Path.Combine(Work, "disc");
+			if (!Directory.Exists(path))
+				Run("sh", "\"" + Path.Combine(Stubs, "make-dvd.sh") + "\" \"" + path + "\"");
+			return path;
+		}
+
+		/// <summary>Sets the three values of File > Settings through its dialog.</summary>
+		public static void Settings(Form1 form, string mplayer, string mencoder, string dvd)
+		{
+			Modal(() => form.Menu.MenuItems[0].MenuItems[0].PerformClick(), dialog =>
+			{
+				Find<TextBox>(dialog, "mplayerPathBox").Text = mplayer;
+				Find<TextBox>(dialog, "mencoderPathBox").Text = mencoder;
+				Find<TextBox>(dialog, "dvdDriveBox").Text = dvd;
+				Find<Button>(dialog, "OKButton").PerformClick();
+			});
+		}
+
 		public static Form1 Open()
 		{
 			Form1 form = new Form1();
