@@ -66,6 +66,28 @@ namespace MeWiG.Tests
 			return (T)form.Controls.Find(name, true)[0];
 		}
 
+		/// <summary>Brings the tabs that hold a control to the front, as a user would before using it.</summary>
+		public static T Show<T>(Form form, string name) where T : Control
+		{
+			T control = Find<T>(form, name);
+			for (Control c = control; c != null; c = c.Parent)
+				if (c is TabPage page)
+					((TabControl)page.Parent).SelectedTab = page;
+			Application.DoEvents();
+			return control;
+		}
+
+		/// <summary>Clicks a button, or the link of a link label, on its tab.</summary>
+		public static void Click(Form form, string name)
+		{
+			Control control = Show<Control>(form, name);
+			if (control is Button button)
+				button.PerformClick();
+			else
+				typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(control, new object[] { new LinkLabelLinkClickedEventArgs(((LinkLabel)control).Links[0]) });
+		}
+
 		public static void Pump(Func<bool> done, int seconds)
 		{
 			DateTime end = DateTime.Now.AddSeconds(seconds);
@@ -102,9 +124,27 @@ namespace MeWiG.Tests
 		public static string RunJob(Form1 form, string button)
 		{
 			Label status = Find<Label>(form, "encodeStatusLabel");
-			Find<Button>(form, button).PerformClick();
+			Click(form, button);
 			Pump(() => status.Text.StartsWith("Job finished") || status.Text.StartsWith("Job failed") || !status.Text.StartsWith("Job") && !status.Text.StartsWith("Step"), 300);
 			return status.Text;
+		}
+
+		/// <summary>Clicks Export Script and gives back the lines of the script.</summary>
+		public static string[] Script(Form1 form)
+		{
+			Label where = Find<Label>(form, "ScriptOutputLabel");
+			Click(form, "button5");
+			Assert.StartsWith("Script written to ", where.Text);
+			return File.ReadAllLines(where.Text.Substring("Script written to ".Length));
+		}
+
+		/// <summary>A window with a clip as its single source and a target of that name in the work folder.</summary>
+		public static Form1 OpenWithClip(string target)
+		{
+			Form1 form = Open();
+			Find<TextBox>(form, "sourcePath").Text = Clip("clip.mkv");
+			Find<TextBox>(form, "targetPath").Text = Path.Combine(Work, target);
+			return form;
 		}
 
 		public static string Run(string exe, string args)
