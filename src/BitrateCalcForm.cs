@@ -8,7 +8,7 @@ namespace MeWiG
 	/// <summary>
 	/// Dialog that computes the video bitrate (kbit/s) that fills a wanted file size, given the
 	/// length of the source and the audio bitrate. The caller reads videoBitrate and
-	/// OKButtonPressed after it hides.
+	/// the dialog result.
 	/// </summary>
 	public class BitrateCalcForm : System.Windows.Forms.Form
 	{
@@ -22,7 +22,6 @@ namespace MeWiG
 		private System.Windows.Forms.Button CancelButton;
 		private System.Windows.Forms.Button OKButton;
 
-		bool OKPressed=false;
 		int result=0;
 
 		private System.ComponentModel.Container components = null;
@@ -176,23 +175,17 @@ namespace MeWiG
 				resultLabel.Text="The file size is too small for this length.";
 				return;
 			}
-			OKPressed=true;
-			Hide();
+			DialogResult=DialogResult.OK;
 		}
 
 		private void CancelButton_Click(object sender, System.EventArgs e)
 		{
-			Hide();
+			DialogResult=DialogResult.Cancel;
 		}
 
 		public int videoBitrate
 		{
 			get { return result; }
-		}
-
-		public bool OKButtonPressed
-		{
-			get { return OKPressed; }
 		}
 	}
 }

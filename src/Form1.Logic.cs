@@ -284,8 +284,6 @@ namespace MeWiG
 		string extractTarget="";
 		string extractSuffix="";
 		string outputFormat="avi";
-		int dvdAngle=0;
-		int dvdFolderAngle=0;
 		dvdMoreSetsForm dvdMoreSets=new dvdMoreSetsForm();
 		dvdMoreSetsForm dvdFolderMoreSets=new dvdMoreSetsForm();
 
@@ -377,8 +375,7 @@ namespace MeWiG
 		private void menuSettings_Click(object sender, System.EventArgs e)
 		{
 			SettingsForm settings=new SettingsForm(mplayerExe, mencoderExe, dvdDrive);
-			settings.ShowDialog(this);
-			if(settings.OKButtonPressed)
+			if(settings.ShowDialog(this)==DialogResult.OK)
 			{
 				mplayerExe=settings.mplayerPath;
 				mencoderExe=settings.mencoderPath;
@@ -580,8 +577,10 @@ namespace MeWiG
 			return files;
 		}
 
-		private static string dvdArgs(string device, NumericUpDown title, CheckBox chaptersOn, TextBox chapters, int angle)
+		private static string dvdArgs(string device, NumericUpDown title, CheckBox chaptersOn, TextBox chapters, dvdMoreSetsForm moreSets)
 		{
+			// the angle counts once OK was pressed in More DVD Settings
+			int angle=moreSets.OKButtonPressed ? moreSets.dvdAngle : 0;
 			if(device=="")
 				throw new ApplicationException("Choose the DVD (the drive in Settings, or a DVD folder).");
 			string args="-dvd-device "+quote(device)+" dvd://"+title.Value;
@@ -601,9 +600,9 @@ namespace MeWiG
 			if(dirSourceButton.Checked)
 				return quote(sourceFolderFiles()[0]);
 			if(dvdSourceButton.Checked)
-				return dvdArgs(dvdDrive, dvdTitleBox, DvdChaptersCheckBox, DvdChaptersTextBox, dvdAngle);
+				return dvdArgs(dvdDrive, dvdTitleBox, DvdChaptersCheckBox, DvdChaptersTextBox, dvdMoreSets);
 			if(dvdFilesSourceButton.Checked)
-				return dvdArgs(dvdFolderSource.Text, dvdFolderTitle, LocalDvdSelectChaptersCheckBox, LocalDvdSelectChaptersTextBox, dvdFolderAngle);
+				return dvdArgs(dvdFolderSource.Text, dvdFolderTitle, LocalDvdSelectChaptersCheckBox, LocalDvdSelectChaptersTextBox, dvdFolderMoreSets);
 			if(sourcePath.Text=="")
 				throw new ApplicationException("Choose a source file.");
 			return quote(sourcePath.Text);
@@ -661,7 +660,9 @@ namespace MeWiG
 
 		private void sourcePath_TextChanged(object sender, System.EventArgs e)
 		{
-			refreshAudioStreams();
+			// not on every key typed into a path that does not exist yet
+			if(File.Exists(sourcePath.Text) || sourcePath.Text.Contains("://") || sourcePath.Text=="")
+				refreshAudioStreams();
 		}
 
 		private void button7_Click(object sender, System.EventArgs e)
@@ -719,9 +720,9 @@ namespace MeWiG
 
 		private void linkLabel1_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			dvdMoreSets.ShowDialog(this);
-			if(dvdMoreSets.OKButtonPressed)
-				dvdAngle=dvdMoreSets.dvdAngle;
+			if(dvdMoreSets.IsDisposed)
+				dvdMoreSets=new dvdMoreSetsForm();
+			dvdMoreSets.Show();
 		}
 
 		private void button15_Click(object sender, System.EventArgs e)
@@ -760,9 +761,9 @@ namespace MeWiG
 
 		private void dvdFolderAdvancedButton_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			dvdFolderMoreSets.ShowDialog(this);
-			if(dvdFolderMoreSets.OKButtonPressed)
-				dvdFolderAngle=dvdFolderMoreSets.dvdAngle;
+			if(dvdFolderMoreSets.IsDisposed)
+				dvdFolderMoreSets=new dvdMoreSetsForm();
+			dvdFolderMoreSets.Show();
 		}
 
 		#endregion
@@ -1331,7 +1332,10 @@ namespace MeWiG
 			updateX264Options();
 		}
 
-		private BitrateCalcForm showBitrateCalc()
+		/// <summary>
+		/// Shows the bitrate calculator for the current source; 0 when it was cancelled.
+		/// </summary>
+		private int showBitrateCalc()
 		{
 			string length="";
 			int audio=0;
@@ -1354,32 +1358,30 @@ namespace MeWiG
 				// no source chosen yet: the length is typed in
 			}
 			BitrateCalcForm calc=new BitrateCalcForm(length, audio);
-			calc.ShowDialog(this);
-			return calc;
+			int rate=(calc.ShowDialog(this)==DialogResult.OK) ? calc.videoBitrate : 0;
+			calc.Dispose();
+			return rate;
 		}
 
 		private void linkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			BitrateCalcForm calc=showBitrateCalc();
-			if(calc.OKButtonPressed)
-				ffmpegEncoder.setBitrate(calc.videoBitrate, true);
-			calc.Dispose();
+			int rate=showBitrateCalc();
+			if(rate>0)
+				ffmpegEncoder.setBitrate(rate, true);
 		}
 
 		private void linkLabel3_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			BitrateCalcForm calc=showBitrateCalc();
-			if(calc.OKButtonPressed)
-				videoXvidBitrate.Text=calc.videoBitrate.ToString();
-			calc.Dispose();
+			int rate=showBitrateCalc();
+			if(rate>0)
+				videoXvidBitrate.Text=rate.ToString();
 		}
 
 		private void linkLabel4_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			BitrateCalcForm calc=showBitrateCalc();
-			if(calc.OKButtonPressed)
-				videoX264Bitrate.Text=calc.videoBitrate.ToString();
-			calc.Dispose();
+			int rate=showBitrateCalc();
+			if(rate>0)
+				videoX264Bitrate.Text=rate.ToString();
 		}
 
 		#endregion

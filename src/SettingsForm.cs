@@ -7,7 +7,7 @@ namespace MeWiG
 
 	/// <summary>
 	/// Dialog for the MPlayer path, the MEncoder path and the DVD drive. The caller reads the three
-	/// values and OKButtonPressed after it hides.
+	/// values and the dialog result.
 	/// </summary>
 	public class SettingsForm : System.Windows.Forms.Form
 	{
@@ -20,7 +20,6 @@ namespace MeWiG
 		private System.Windows.Forms.Button CancelButton;
 		private System.Windows.Forms.Button OKButton;
 
-		bool OKPressed=false;
 
 		private System.ComponentModel.Container components = null;
 
@@ -141,13 +140,12 @@ namespace MeWiG
 
 		private void OKButton_Click(object sender, System.EventArgs e)
 		{
-			OKPressed=true;
-			Hide();
+			DialogResult=DialogResult.OK;
 		}
 
 		private void CancelButton_Click(object sender, System.EventArgs e)
 		{
-			Hide();
+			DialogResult=DialogResult.Cancel;
 		}
 
 		public string mplayerPath
@@ -163,11 +161,6 @@ namespace MeWiG
 		public string dvdDrive
 		{
 			get { return dvdDriveBox.Text; }
-		}
-
-		public bool OKButtonPressed
-		{
-			get { return OKPressed; }
 		}
 	}
 }
