@@ -164,6 +164,15 @@ namespace MeWiG.Tests
 			return Run("mplayer", "-identify -frames 0 -vo null -ao null \"" + path + "\"");
 		}
 
+		/// <summary>A clip of two seconds whose 160x128 picture stands in black borders, at 16,16 of 192x160.</summary>
+		public static string BorderClip()
+		{
+			string path = Path.Combine(Work, "borders.mkv");
+			if (!File.Exists(path))
+				Run("ffmpeg", "-v error -y -f lavfi -i testsrc=size=160x128:rate=25:duration=2 -vf pad=192:160:16:16 -c:v mpeg4 -q:v 2 \"" + path + "\"");
+			return path;
+		}
+
 		/// <summary>A clip of two seconds, 160x120, with two audio streams: 0 is mono, 1 stereo.</summary>
 		public static string Clip(string name)
 		{
