@@ -30,6 +30,8 @@ namespace MeWiG.Tests
 			Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
 			Environment.SetEnvironmentVariable("SHUTDOWN_LOG", Path.Combine(Work, "shutdown.log"));
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Work, "config"));
+			// MEncoder writes its two-pass log into the current folder
+			Environment.CurrentDirectory = Work;
 		}
 
 		/// <summary>The stand-in disc of stubs/, made once.</summary>
