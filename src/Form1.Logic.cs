@@ -317,6 +317,8 @@ namespace MeWiG
 			SystemSplitChooser.SelectedIndex=0;
 			MEncoderThisJobPriority.SelectedIndex=1;
 			vfAlignChooser.SelectedIndex=0;
+			// the local DVD's title changes its audio streams as the disc's title does
+			dvdFolderTitle.ValueChanged+=new System.EventHandler(this.dvdTitleBox_ValueChanged);
 			ffmpegEncoder.syncGui();
 			showVideoBox(libavBox);
 			showSoundOptions();

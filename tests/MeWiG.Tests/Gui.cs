@@ -22,6 +22,7 @@ namespace MeWiG.Tests
 		{
 			Work = Path.Combine(Path.GetTempPath(), "mewig-tests-" + Process.GetCurrentProcess().Id);
 			Directory.CreateDirectory(Work);
+			AppDomain.CurrentDomain.ProcessExit += delegate { Directory.Delete(Work, true); };
 			string dir = AppDomain.CurrentDomain.BaseDirectory;
 			while (!Directory.Exists(Path.Combine(dir, "stubs")))
 				dir = Path.GetDirectoryName(dir);
