@@ -1670,7 +1670,8 @@ namespace MeWiG
 			else
 			{
 				string source=currentSourceArgs();
-				addSourceSteps(steps, source, extracting ? extractTarget : currentTarget(), Path.GetFileName(extracting ? extractTarget : currentTarget()));
+				string target=extracting ? extractTarget : currentTarget();
+				addSourceSteps(steps, source, target, Path.GetFileName(target));
 			}
 			return steps;
 		}
