@@ -691,7 +691,8 @@ namespace MeWiG
 
 		private void mfSourceBox_TextChanged(object sender, System.EventArgs e)
 		{
-			refreshAudioStreams();
+			if(Directory.Exists(mfSourceBox.Text) || mfSourceBox.Text=="")
+				refreshAudioStreams();
 		}
 
 		private void dvdTitleBox_ValueChanged(object sender, System.EventArgs e)
