@@ -521,7 +521,14 @@ namespace MeWiG
 		private static string runForOutput(string exe, string arguments)
 		{
 			Process proc=newProcess(exe, arguments);
-			proc.Start();
+			try
+			{
+				proc.Start();
+			}
+			catch(Win32Exception ex)
+			{
+				throw new ApplicationException("Could not start "+exe+" (see File > Settings): "+ex.Message);
+			}
 			string output=proc.StandardOutput.ReadToEnd();
 			proc.WaitForExit();
 			return output;
@@ -789,11 +796,7 @@ namespace MeWiG
 			}
 			catch(ApplicationException)
 			{
-				// no source chosen yet: no streams
-			}
-			catch(Win32Exception)
-			{
-				// MPlayer not found: no streams
+				// no source chosen yet, or MPlayer not found: no streams
 			}
 			if(soundSelectAudioListBox.Items.Count>0)
 				soundSelectAudioListBox.SetItemChecked(0, true);
@@ -1358,7 +1361,7 @@ namespace MeWiG
 			}
 			catch(ApplicationException)
 			{
-				// no source chosen yet: the length is typed in
+				// no source chosen yet, or MPlayer not found: the length is typed in
 			}
 			BitrateCalcForm calc=new BitrateCalcForm(length, audio);
 			int rate=(calc.ShowDialog(this)==DialogResult.OK) ? calc.videoBitrate : 0;
