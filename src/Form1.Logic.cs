@@ -319,6 +319,8 @@ namespace MeWiG
 			vfAlignChooser.SelectedIndex=0;
 			// the local DVD's title changes its audio streams as the disc's title does
 			dvdFolderTitle.ValueChanged+=new System.EventHandler(this.dvdTitleBox_ValueChanged);
+			// a stream checked or unchecked with the mouse enables or disables the sound options
+			soundSelectAudioListBox.ItemCheck+=new ItemCheckEventHandler(this.soundSelectAudioListBox_ItemCheck);
 			ffmpegEncoder.syncGui();
 			showVideoBox(libavBox);
 			showSoundOptions();
@@ -823,6 +825,15 @@ namespace MeWiG
 		private void soundSelectAudioListBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			updateSoundEnabled();
+		}
+
+		private void soundSelectAudioListBox_ItemCheck(object sender, ItemCheckEventArgs e)
+		{
+			// the list counts the new state only after this event
+			int count=soundSelectAudioListBox.CheckedItems.Count
+				+(e.NewValue==CheckState.Checked ? 1 : 0)-(e.CurrentValue==CheckState.Checked ? 1 : 0);
+			SoundEncBox.Enabled=count>0;
+			soundGeneralBox.Enabled=count>0;
 		}
 
 		private void button4_Click_1(object sender, System.EventArgs e)

@@ -38,7 +38,6 @@ namespace MeWiG.Tests
 			{
 				var streams = Find<CheckedListBox>(form, "soundSelectAudioListBox");
 				streams.SetItemChecked(0, false);
-				streams.SelectedIndex = 1;
 				Assert.False(Find<GroupBox>(form, "SoundEncBox").Enabled);
 				Assert.False(Find<GroupBox>(form, "soundGeneralBox").Enabled);
 				string info = Encoded(form, "silent.avi");
