@@ -860,12 +860,20 @@ namespace MeWiG
 				box=soundEmptyBox;
 			else if(soundMode=="vorbis")
 				box=soundVorbisBox;
-			else if(soundMode=="raw" || soundMode=="pcm")
+			else if(extractingSound())
 				box=dirSourceButton.Checked ? soundDirExtract : soundPcmBox;
 			foreach(GroupBox each in new GroupBox[] {lameBox, soundFfmpegBox, soundEmptyBox, soundVorbisBox, soundDirExtract, soundPcmBox})
 			{
 				each.Visible=(each==box);
 			}
+		}
+
+		/// <summary>
+		/// True when the sound is extracted by MPlayer instead of encoded with the video.
+		/// </summary>
+		private bool extractingSound()
+		{
+			return soundMode=="raw" || soundMode=="pcm";
 		}
 
 		private void setSoundMode(string mode)
@@ -1650,7 +1658,7 @@ namespace MeWiG
 
 		private void addSourceSteps(ArrayList steps, string source, string target, string name)
 		{
-			if(soundMode=="raw" || soundMode=="pcm")
+			if(extractingSound())
 			{
 				addExtractSteps(steps, source, target, name);
 				return;
@@ -1670,7 +1678,7 @@ namespace MeWiG
 		private ArrayList buildJob()
 		{
 			ArrayList steps=new ArrayList();
-			bool extracting=(soundMode=="raw" || soundMode=="pcm");
+			bool extracting=extractingSound();
 			if(dirSourceButton.Checked)
 			{
 				string[] files=sourceFolderFiles();
