@@ -150,6 +150,13 @@ namespace MeWiG.Tests
 			return form;
 		}
 
+		/// <summary>Encodes, and gives back what MPlayer says of the target in the work folder.</summary>
+		public static string Encoded(Form1 form, string target)
+		{
+			Assert.Equal("Job finished", RunJob(form, "button3"));
+			return Identify(Path.Combine(Work, target));
+		}
+
 		public static string Run(string exe, string args)
 		{
 			var info = new ProcessStartInfo(exe, args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };

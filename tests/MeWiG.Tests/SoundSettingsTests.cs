@@ -8,12 +8,6 @@ namespace MeWiG.Tests
 {
 	public class SoundSettingsTests
 	{
-		static string Encoded(Form1 form, string target)
-		{
-			Assert.Equal("Job finished", RunJob(form, "button3"));
-			return Identify(Path.Combine(Work, target));
-		}
-
 		[Fact]
 		public void BothStreamsAreListedAndTheCheckedSecondOneIsEncoded()
 		{

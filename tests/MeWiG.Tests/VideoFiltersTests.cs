@@ -90,8 +90,7 @@ namespace MeWiG.Tests
 				Find<TextBox>(form, "cropWidth").Text = "160";
 				Find<TextBox>(form, "cropHeight").Text = "112";
 				Assert.Contains(" -vf crop=160:112:0:0,field", Script(form)[0]);
-				Assert.Equal("Job finished", RunJob(form, "button3"));
-				Assert.Contains("ID_VIDEO_HEIGHT=56\n", Identify(Path.Combine(Work, "deint.avi")));
+				Assert.Contains("ID_VIDEO_HEIGHT=56\n", Encoded(form, "deint.avi"));
 
 				Find<TextBox>(form, "cropLeft").Text = "left";
 				Assert.Equal("The left margin is no number.", RunJob(form, "button3"));

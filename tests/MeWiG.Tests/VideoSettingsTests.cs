@@ -65,14 +65,12 @@ namespace MeWiG.Tests
 			{
 				Show<RadioButton>(form, "videoCopySource").Checked = true;
 				Assert.True(Find<GroupBox>(form, "videoEmptyBox").Visible);
-				Assert.Equal("Job finished", RunJob(form, "button3"));
-				Assert.Contains("ID_VIDEO_FORMAT=MP4V", Identify(Path.Combine(Work, "copy.avi")));
+				Assert.Contains("ID_VIDEO_FORMAT=MP4V", Encoded(form, "copy.avi"));
 
 				Find<CheckBox>(form, "FourCCCheckBox").Checked = true;
 				Assert.True(Find<ComboBox>(form, "FourCCComboBox").Enabled);
 				Find<ComboBox>(form, "FourCCComboBox").Text = "DIVX";
-				Assert.Equal("Job finished", RunJob(form, "button3"));
-				Assert.Contains("ID_VIDEO_FORMAT=DIVX", Identify(Path.Combine(Work, "copy.avi")));
+				Assert.Contains("ID_VIDEO_FORMAT=DIVX", Encoded(form, "copy.avi"));
 			}
 		}
 
