@@ -232,6 +232,9 @@ namespace MeWiG
                 // The worker thread gets the process only through this field, so the field must be
                 // set before the thread starts.
                 this.previewProc=previewProc;
+				// All buttons, Close included, stay disabled until the player's output ends; they are
+				// disabled here, so that a second click can't start another player.
+				blockButtons();
 				
 				System.Threading.Thread myPreview = 
 					new System.Threading.Thread(new System.Threading.ThreadStart(this.PreviewThreadFunc));
@@ -255,6 +258,7 @@ namespace MeWiG
 				// The dump uses the same field as the preview, because DumpThreadFunc reads
 				// previewProc.
 				this.previewProc=dumpProc;
+				blockButtons();
 				
 				System.Threading.Thread myDump = 
 					new System.Threading.Thread(new System.Threading.ThreadStart(this.DumpThreadFunc));
@@ -271,26 +275,58 @@ namespace MeWiG
 
 		private void PreviewThreadFunc()
 		{
-			// All buttons, Close included, stay disabled until the player's output ends.
-			blockButtons();
 			Process pidProc = previewProc;
-			pidProc.Start();
-			StreamReader myStream= pidProc.StandardOutput;
-			// Reading to the end blocks this thread until the player closes its output. Draining
-			// the redirected output also keeps the player from stalling on a full pipe.
-			myStream.ReadToEnd(); 
-			unblockButtons();
+			string status=null;
+			try
+			{
+				pidProc.Start();
+				StreamReader myStream= pidProc.StandardOutput;
+				// Reading to the end blocks this thread until the player closes its output. Draining
+				// the redirected output also keeps the player from stalling on a full pipe.
+				myStream.ReadToEnd(); 
+			}
+			catch(Win32Exception)
+			{
+				status="player not started";
+			}
+			pidProc.Dispose();
+			showDone(status);
 		}
 		private void DumpThreadFunc()
 		{
-			blockButtons();
 			Process pidProc = previewProc;
-			pidProc.Start();
-			dumpStatus.Text="dumping...";
-			StreamReader myStream= pidProc.StandardOutput;
-			myStream.ReadToEnd(); 
-			dumpStatus.Text="finished";
-			unblockButtons();
+			string status="failed";
+			try
+			{
+				pidProc.Start();
+				BeginInvoke(new MethodInvoker(delegate() { dumpStatus.Text="dumping..."; }));
+				StreamReader myStream= pidProc.StandardOutput;
+				// the player says "Core dumped" only when the whole title was written
+				if(myStream.ReadToEnd().IndexOf("Core dumped")>=0)
+					status="finished";
+			}
+			catch(Win32Exception)
+			{
+				status="player not started";
+			}
+			pidProc.Dispose();
+			showDone(status);
+		}
+
+		/// <summary>
+		/// Shows the status, unless it is null, and enables the buttons again, on the form's own
+		/// thread; a form closed meanwhile is left alone.
+		/// </summary>
+		private void showDone(string status)
+		{
+			if(IsDisposed)
+				return;
+			BeginInvoke(new MethodInvoker(delegate()
+			{
+				if(status!=null)
+					dumpStatus.Text=status;
+				unblockButtons();
+			}));
 		}
 		
 		

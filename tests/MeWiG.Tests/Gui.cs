@@ -31,6 +31,8 @@ namespace MeWiG.Tests
 			Environment.SetEnvironmentVariable("PATH", Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
 			Environment.SetEnvironmentVariable("SHUTDOWN_LOG", Path.Combine(Work, "shutdown.log"));
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Work, "config"));
+			// a control touched from another thread than its own fails, as under a debugger
+			Control.CheckForIllegalCrossThreadCalls = true;
 			// MEncoder writes its two-pass log into the current folder
 			Environment.CurrentDirectory = Work;
 		}

@@ -52,5 +52,32 @@ namespace MeWiG.Tests
 			Assert.Contains("ID_VIDEO_ID=", info);
 			Assert.Contains("ID_AUDIO_ID=128", info);
 		}
+
+		[Fact]
+		public void DumperSaysWhenTheTitleOrThePlayerFailsAndEnablesItsButtons()
+		{
+			using (Form1 form = Open())
+			{
+				Settings(form, "mplayer", "mencoder", Disc());
+				form.Menu.MenuItems[1].MenuItems[0].PerformClick();
+				Form dumper = Application.OpenForms.OfType<dvdDumper>().Single();
+				Find<TextBox>(dumper, "dvdTargetBox").Text = Path.Combine(Work, "none.vob");
+				Find<NumericUpDown>(dumper, "dvdTitleBox").Value = 9;
+				Button dump = Find<Button>(dumper, "dumpButton");
+				dump.PerformClick();
+				Label status = Find<Label>(dumper, "dumpStatus");
+				Pump(() => status.Text == "failed" && dump.Enabled, 30);
+				dumper.Close();
+
+				Settings(form, Path.Combine(Work, "no-such-player"), "mencoder", Disc());
+				form.Menu.MenuItems[1].MenuItems[0].PerformClick();
+				dumper = Application.OpenForms.OfType<dvdDumper>().Single();
+				Find<Button>(dumper, "dvdPlayButton").PerformClick();
+				status = Find<Label>(dumper, "dumpStatus");
+				Button close = Find<Button>(dumper, "closeButton");
+				Pump(() => status.Text == "player not started" && close.Enabled, 30);
+				dumper.Close();
+			}
+		}
 	}
 }
