@@ -21,7 +21,7 @@ namespace MeWiG
 		private System.Windows.Forms.Label label1;
 
 		string mplayerExe="";
-		string dvdDriveLetter="";
+		string dvdDrive="";
 		private Process previewProc;
 		private System.Windows.Forms.Button closeButton;
 		private System.Windows.Forms.Button dumpButton;
@@ -37,7 +37,7 @@ namespace MeWiG
 			InitializeComponent();
 			
 			mplayerExe=mplayerPath;	
-			dvdDriveLetter=dvdDrive;
+			this.dvdDrive=dvdDrive;
 
 		}
 		protected override void Dispose( bool disposing )
@@ -268,7 +268,7 @@ namespace MeWiG
 
 		private void dvdPlayButton_Click(object sender, System.EventArgs e)
 		{ 
-			string mplayerCommand=" -dvd-device "+dvdDriveLetter+" dvd://"+dvdTitleBox.Text;
+			string mplayerCommand=" -dvd-device "+dvdDrive+" dvd://"+dvdTitleBox.Text;
 			playPreview(mplayerCommand);
 
 		}
@@ -364,7 +364,7 @@ namespace MeWiG
 		{
 			if(mplayerExe!="" & dvdTitleBox.Text!="" & dvdTargetBox.Text!="")
 			{
-				string mplayerCommand=" -dvd-device "+dvdDriveLetter+" dvd://"+dvdTitleBox.Text+" -dumpfile \""+dvdTargetBox.Text.Replace("\"","")+"\" -dumpstream";
+				string mplayerCommand=" -dvd-device "+dvdDrive+" dvd://"+dvdTitleBox.Text+" -dumpfile \""+dvdTargetBox.Text.Replace("\"","")+"\" -dumpstream";
 				dump(mplayerCommand);
 			}
 		}
