@@ -54,8 +54,8 @@ namespace MeWiG
 
 		#region Von Windows Form Designer generierter Code
 		/// <summary>
-		/// Erforderliche Methode fr die Designerunterstttzung. 
-		/// Der Inhalt der Methode darf nicht mit dem Code-Editor gendert werden.
+		/// Erforderliche Methode für die Designerunterstützung. 
+		/// Der Inhalt der Methode darf nicht mit dem Code-Editor geändert werden.
 		/// </summary>
 		private void InitializeComponent()
 		{
